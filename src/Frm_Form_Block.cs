@@ -301,8 +301,8 @@ namespace Bloqueador_Win
                 System.Security.Cryptography.TripleDESCryptoServiceProvider TDESAlgorithm;
                 byte[] MDByte;
                 byte[] Buffer;
-                MDByte = System.Text.Encoding.ASCII.GetBytes("IV_PLACEHOLDER");
-                Buffer = Convert.FromBase64String("KEY_PLACEHOLDER");
+                MDByte = System.Text.Encoding.ASCII.GetBytes("kQ5NXGLP");
+                Buffer = Convert.FromBase64String("G2n15VRnG9fc75JiydyrZK9mUu8rXv5a");
                 Result = Convert.FromBase64String(@Input);
                 TDESAlgorithm = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
                 TDESAlgorithm.Key = Buffer;
