@@ -37,7 +37,30 @@ namespace Bloqueador_Win
         internal virtual System.Windows.Forms.Panel Panel2 { get; set; }
         internal virtual System.Windows.Forms.PictureBox PictureBox2 { get; set; }
         internal virtual System.Windows.Forms.Label lbl_servicios { get; set; }
-        internal virtual System.Windows.Forms.Label lbl_nombre_cyber { get; set; }
+        private System.Windows.Forms.Label _lbl_nombre_cyber;
+
+        internal virtual System.Windows.Forms.Label lbl_nombre_cyber
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _lbl_nombre_cyber;
+            }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            set
+            {
+                System.EventHandler lbl_nombre_cyberEventHandler = lbl_nombre_cyber_Click;
+                if (_lbl_nombre_cyber != null)
+                {
+                    _lbl_nombre_cyber.Click -= lbl_nombre_cyberEventHandler;
+                }
+                _lbl_nombre_cyber = value;
+                if (_lbl_nombre_cyber != null)
+                {
+                    _lbl_nombre_cyber.Click += lbl_nombre_cyberEventHandler;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.Label lbl_Seundo_Cerrar { get; set; }
         internal virtual System.Windows.Forms.Label Lbl_Bloqueo { get; set; }
         private System.Windows.Forms.Timer _tmr_diablito;

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,5 +36,21 @@ public class LockScreenTests
     {
         Screen.Folder();
         Screen.Run(1500, form => Assert.Equal(DateTime.Now, DateTime.Parse(Screen.Find<Label>(form, "lbl_hora_sys").Text), TimeSpan.FromSeconds(3)));
+    }
+
+    [Fact]
+    public void AClickOnTheCafesNameClosesOnlyWhenLetClose()
+    {
+        Screen.Folder();
+        var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+        Screen.Run(500, form =>
+        {
+            var name = Screen.Find<Label>(form, "lbl_nombre_cyber");
+            onClick.Invoke(name, new object[] { EventArgs.Empty });
+            Assert.True(form.Visible);
+            form.Cerrar_Form = "MCB";
+            onClick.Invoke(name, new object[] { EventArgs.Empty });
+            Assert.False(form.Visible);
+        });
     }
 }
